@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="PracticePart1.MvcApplication" Language="C#" %>
