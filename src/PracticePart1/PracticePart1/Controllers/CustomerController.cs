@@ -80,7 +80,7 @@ namespace PracticePart1.Controllers
             Service.SaveProduct(product);
 
             StockDTO stock = new StockDTO();
-            stock.ProductID = 2;
+            stock.ProductID = product.ProductID;
             stock.Quantity = 5;
             stock.LastUpdated = "20may";
             Service.SaveStock(stock);
@@ -150,6 +150,7 @@ namespace PracticePart1.Controllers
             return View(dbContext.Product.Find(id));
         }
         [HttpPost, ActionName("Delete")]
+        [ValidateAntiForgeryToken]
         public ActionResult Delete_configuration(int id)
         {
             MyDBContext dbContext = new MyDBContext();
