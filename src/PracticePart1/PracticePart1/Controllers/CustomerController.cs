@@ -151,7 +151,7 @@ namespace PracticePart1.Controllers
         }
         [HttpPost, ActionName("Delete")]
         [ValidateAntiForgeryToken]
-        public ActionResult Delete_configuration(int id)
+        public ActionResult DeleteConfirmed(int id)
         {
             MyDBContext dbContext = new MyDBContext();
             ProductDTO info = dbContext.Product.Find(id);
