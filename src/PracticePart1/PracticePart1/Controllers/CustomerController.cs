@@ -53,11 +53,11 @@ namespace PracticePart1.Controllers
 
                 using (MyDBContext dbContext = new MyDBContext())
                 {
-                    var list = dbContext.User.Where(a => a.Email.Equals(u.Email) && a.Password.Equals(u.Password)).FirstOrDefault();
-                    if (list != null)
+                    var user = dbContext.User.Where(a => a.Email.Equals(u.Email) && a.Password.Equals(u.Password)).FirstOrDefault();
+                    if (user != null)
                     {
-                        Session["LogedUserID"] = list.Email.ToString();
-                        Session["LogedUserFullname"] = list.Email.ToString();
+                        Session["LogedUserID"] = user.Email;
+                        Session["LogedUserFullname"] = user.Email;
                         return RedirectToAction("Index");
                     }
 
