@@ -98,7 +98,7 @@ namespace PracticePart1.Controllers
             CustomerRepository rep = new CustomerRepository();
             List<CustomerDTO> list = rep.GetAllCustomers();
             var msg = new { List = list, Success = true };
-            return Json(msg, JsonRequestBehavior.AllowGet); ;
+            return Json(msg, JsonRequestBehavior.AllowGet);
 
         }
 

@@ -8,15 +8,13 @@ namespace PracticePart1.Models
         public int SaveCustomer(CustomerDTO dto)
         {
             MyDBService Service = new MyDBService();
-            int id = Service.SaveCustomer(dto);
-            return id;
+            return Service.SaveCustomer(dto);
         }
 
         public List<CustomerDTO> GetAllCustomers()
         {
             MyDBService Service = new MyDBService();
-            List<CustomerDTO> list = Service.GetAllCustomers();
-            return list;
+            return Service.GetAllCustomers();
         }
     }
 }
